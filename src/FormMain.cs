@@ -1001,7 +1001,8 @@ namespace ClockworkPDF {
 		}
 		
 		private void Main_Resize(object sender, EventArgs e) {
-			formResize.Resize();
+			// Under Mono, Resize is raised inside InitializeComponent, before formResize exists.
+			formResize?.Resize();
 		}
 
 		private void tabMain_Selected(object sender, TabControlEventArgs e) {

@@ -166,7 +166,7 @@ namespace ClockworkPDF
                             OutputPDFDocument.Info.Keywords = this.DocumentMetadata.Keywords;
                             OutputPDFDocument.Info.Creator = this.DocumentMetadata.Creator;
                             // Assembly name plus its four-part version.
-                            OutputPDFDocument.Info.Producer = string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
+                            OutputPDFDocument.Info.Elements.SetString("/Producer", string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version));
 
                             // Angle is added to the page's existing rotation: a page at 90 with
                             // Angle 270 becomes 360 % 360 = 0.
@@ -201,7 +201,7 @@ namespace ClockworkPDF
                             OutputPDFDocument.Info.Author = this.DocumentMetadata.Author;
                             OutputPDFDocument.Info.Keywords = this.DocumentMetadata.Keywords;
                             OutputPDFDocument.Info.Creator = this.DocumentMetadata.Creator;
-                            OutputPDFDocument.Info.Producer = string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
+                            OutputPDFDocument.Info.Elements.SetString("/Producer", string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version));
 
                             _document.Pages[pageNums[i]].Rotate = (_document.Pages[pageNums[i]].Rotate + Angle) % 360;
                             _document.Pages[pageNums[i]].Orientation = PdfSharp.PageOrientation.Portrait;
@@ -228,7 +228,7 @@ namespace ClockworkPDF
                             OutputPDFDocument.Info.Author = this.DocumentMetadata.Author;
                             OutputPDFDocument.Info.Keywords = this.DocumentMetadata.Keywords;
                             OutputPDFDocument.Info.Creator = this.DocumentMetadata.Creator;
-                            OutputPDFDocument.Info.Producer = string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
+                            OutputPDFDocument.Info.Elements.SetString("/Producer", string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version));
 
                             _document.Pages[pageNums[i]].Rotate = (_document.Pages[pageNums[i]].Rotate + Angle) % 360;
                             _document.Pages[pageNums[i]].Orientation = PdfSharp.PageOrientation.Portrait;

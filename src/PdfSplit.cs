@@ -215,7 +215,7 @@ namespace ClockworkPDF
                             outputDocument.Info.Creator = this.DocumentMetadata.Creator;
                             // Producer always names this assembly and its version and is not taken
                             // from DocumentMetadata.
-                            outputDocument.Info.Producer = string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
+                            outputDocument.Info.Elements.SetString("/Producer", string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version));
                             outputDocument.AddPage(_document.Pages[i]);
                             // The output path joins DestinationPath and the name with a backslash.
                             outputDocument.Save(string.Format("{0}\\{1}", DestinationPath, newFileName));
@@ -250,7 +250,7 @@ namespace ClockworkPDF
                             outputDocument.Info.Author = this.DocumentMetadata.Author;
                             outputDocument.Info.Keywords = this.DocumentMetadata.Keywords;
                             outputDocument.Info.Creator = this.DocumentMetadata.Creator;
-                            outputDocument.Info.Producer = string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
+                            outputDocument.Info.Elements.SetString("/Producer", string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version));
                             outputDocument.AddPage(_document.Pages[pageList[i]]);
                             outputDocument.Save(string.Format("{0}\\{1}", DestinationPath, newFileName));
                         }
@@ -279,7 +279,7 @@ namespace ClockworkPDF
                             outputDocument.Info.Author = this.DocumentMetadata.Author;
                             outputDocument.Info.Keywords = this.DocumentMetadata.Keywords;
                             outputDocument.Info.Creator = this.DocumentMetadata.Creator;
-                            outputDocument.Info.Producer = string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
+                            outputDocument.Info.Elements.SetString("/Producer", string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version));
                             outputDocument.AddPage(_document.Pages[pageList[i]]);
                             outputDocument.Save(string.Format("{0}\\{1}", DestinationPath, newFileName));
                         }
@@ -307,7 +307,7 @@ namespace ClockworkPDF
                             outputDocument.Info.Author = this.DocumentMetadata.Author;
                             outputDocument.Info.Keywords = this.DocumentMetadata.Keywords;
                             outputDocument.Info.Creator = this.DocumentMetadata.Creator;
-                            outputDocument.Info.Producer = string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
+                            outputDocument.Info.Elements.SetString("/Producer", string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version));
                             outputDocument.AddPage(_document.Pages[i]);
                             outputDocument.Save(string.Format("{0}\\{1}", DestinationPath, newFileName));
                         }
@@ -335,7 +335,7 @@ namespace ClockworkPDF
                             outputDocument.Info.Author = this.DocumentMetadata.Author;
                             outputDocument.Info.Keywords = this.DocumentMetadata.Keywords;
                             outputDocument.Info.Creator = this.DocumentMetadata.Creator;
-                            outputDocument.Info.Producer = string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
+                            outputDocument.Info.Elements.SetString("/Producer", string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version));
                             outputDocument.AddPage(_document.Pages[pageList[i]]);
                             outputDocument.Save(string.Format("{0}\\{1}", DestinationPath, newFileName));
                         }
@@ -367,13 +367,13 @@ namespace ClockworkPDF
                             outputDocument.Info.Author = this.DocumentMetadata.Author;
                             outputDocument.Info.Keywords = this.DocumentMetadata.Keywords;
                             outputDocument.Info.Creator = this.DocumentMetadata.Creator;
-                            outputDocument.Info.Producer = string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
+                            outputDocument.Info.Elements.SetString("/Producer", string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version));
                             outputDocument.AddPage(_document.Pages[i]);
                             outputDocument.Save(fileOut);
 
                             FileInfo fileInfo = new FileInfo(fileOut);
 
-                            if (fileInfo.Length <= FileSizeConverter.Parse(SizeLimit))
+                            if (fileInfo.Length <= GetSelectedBytes(SizeLimit))
                             {
                                 string newFileNamePattern = string.Format("{0} - {1}.pdf", fileName, fileCount);
 
@@ -402,7 +402,7 @@ namespace ClockworkPDF
                                 else
                                 {
                                     //extreme cases where a single page causes the output to exceed the document size limit
-                                    String message = string.Format("Page #{0} is greater than the document size limit of {1} MB (size = {2})", i + 1, (FileSizeConverter.Parse(SizeLimit) / 1000000.0), fileInfo.Length);
+                                    String message = string.Format("Page #{0} is greater than the document size limit of {1} MB (size = {2})", i + 1, (GetSelectedBytes(SizeLimit) / 1000000.0), fileInfo.Length);
                                     // The page alone exceeds the limit, so retrying with a fresh
                                     // document cannot help.
                                     throw new Exception(message);
