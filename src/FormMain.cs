@@ -69,6 +69,12 @@ namespace ClockworkPDF {
 			this.txtRotateFolder.SetWatermark("Select a directory");
 			#endregion
 
+			#region "Prefix menus"
+			// Split resolves only [TIMESTAMP] and [BASENAME], the tags of menu type 0.
+			this.txtSplitPrefix.ContextMenu		= new PrefixPopupMenu(0);
+			this.txtRotatePrefix.ContextMenu	= new PrefixPopupMenu();
+			#endregion
+
 			#region "Inits"
 			// DropDownList combos start with no selection (-1), and the Run handlers cast
 			// SelectedIndex to enums, so each gets its first item. This is set before
@@ -280,8 +286,8 @@ namespace ClockworkPDF {
 
 			// Reapplied here because SplitValidateFile resets StartPage to 0 for every new file,
 			// while the spinner, and so its ValueChanged, may not move. A spinner value of 3 gives
-			// StartPage 4.
-			if (pdfSplit.SplitType == "SPLIT") { pdfSplit.StartPage		= (Int32)this.udSplitAfter.Value + 1; }
+			// StartPage 3, the zero-based index of page 4. The other modes start at the first page.
+			pdfSplit.StartPage						= (pdfSplit.SplitType == "SPLIT") ? (Int32)this.udSplitAfter.Value : 0;
 			
 			pdfSplit.Overwrite						= this.chkSplitOverwrite.Checked;
 			pdfSplit.DocumentMetadata.Title			= Settings.Default.metadata_title;
@@ -348,7 +354,7 @@ namespace ClockworkPDF {
 		}
 
 		private void udSplitAfter_ValueChanged(object sender, System.EventArgs e) {
-			pdfSplit.StartPage = (Int32)this.udSplitAfter.Value + 1;
+			pdfSplit.StartPage = (Int32)this.udSplitAfter.Value;
 		}
 		#endregion
 

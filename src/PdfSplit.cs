@@ -187,6 +187,8 @@ namespace ClockworkPDF
             string newFileName = null;
             string fileName = System.IO.Path.GetFileNameWithoutExtension(SourceFileName);
             string fileExt = System.IO.Path.GetExtension(SourceFileName);
+            // The prefix with its tags resolved, once for the whole run.
+            string prefix = parsePrefixTags();
 
             switch (_splitType)
             {
@@ -198,13 +200,13 @@ namespace ClockworkPDF
                         {
                             // For page index 0 of "report.pdf" with Prefix "a" this gives
                             // "1_areport.pdf"; the number is one-based while i is zero-based.
-                            newFileName = string.Format("{0}_{1}{2}", new object[] { i + 1, Prefix + fileName, fileExt });
+                            newFileName = string.Format("{0}_{1}{2}", new object[] { i + 1, prefix + fileName, fileExt });
                             // Resolved before Message so the status text shows the name actually
                             // written.
                             newFileName = ValidateOverwrite(newFileName);
                             Message = string.Format("Creating file: {0}", newFileName);
 
-                            splitWorker.ReportProgress((int)Math.Round((double)(100 * i) / ((double)(EndPage))));
+                            splitWorker.ReportProgress((int)Math.Round((double)(100 * i) / ((double)(_document.Pages.Count))));
 
                             PdfDocument outputDocument = new PdfDocument();
                             outputDocument.Version = this.GetPdfVersion(PDFVersion);
@@ -235,7 +237,7 @@ namespace ClockworkPDF
                         for (int i = 0; i < size; i++)
                         {
 
-                            newFileName = string.Format("{0}_{1}{2}", new object[] { pageList[i] + 1, Prefix + fileName, fileExt });
+                            newFileName = string.Format("{0}_{1}{2}", new object[] { pageList[i] + 1, prefix + fileName, fileExt });
                             newFileName = ValidateOverwrite(newFileName);
 
                             // With size 4 this reports 0, 25, 50 and 75; the value is taken before
@@ -267,7 +269,7 @@ namespace ClockworkPDF
                         for (int i = 0; i < size; i++)
                         {
 
-                            newFileName = string.Format("{0}_{1}{2}", new object[] { pageList[i] + 1, Prefix + fileName, fileExt });
+                            newFileName = string.Format("{0}_{1}{2}", new object[] { pageList[i] + 1, prefix + fileName, fileExt });
                             newFileName = ValidateOverwrite(newFileName);
                             splitWorker.ReportProgress((int)Math.Round((double)(100 * i) / ((double)(size))));
                             Message = string.Format("Creating file: {0}", newFileName);
@@ -295,9 +297,9 @@ namespace ClockworkPDF
                         // writes nothing, and a negative one fails on Pages[i].
                         for (int i = StartPage; i < _document.Pages.Count; i++)
                         {
-                            newFileName = string.Format("{0}_{1}{2}", new object[] { i, Prefix + fileName, fileExt });
+                            newFileName = string.Format("{0}_{1}{2}", new object[] { i + 1, prefix + fileName, fileExt });
                             newFileName = ValidateOverwrite(newFileName);
-                            splitWorker.ReportProgress((int)Math.Round((double)(100 * i) / ((double)(_document.Pages.Count - (StartPage) - 1))));
+                            splitWorker.ReportProgress((int)Math.Round((double)(100 * (i - StartPage)) / ((double)(_document.Pages.Count - StartPage))));
                             Message = string.Format("Creating file: {0}", newFileName);
 
                             PdfDocument outputDocument = new PdfDocument();
@@ -323,7 +325,7 @@ namespace ClockworkPDF
 
                         for (int i = 0; i < size; i++)
                         {
-                            newFileName = string.Format("{0}_{1}{2}", new object[] { pageList[i] + 1, Prefix + fileName, fileExt });
+                            newFileName = string.Format("{0}_{1}{2}", new object[] { pageList[i] + 1, prefix + fileName, fileExt });
                             newFileName = ValidateOverwrite(newFileName);
                             splitWorker.ReportProgress((int)Math.Round((double)(100 * i) / ((double)(size))));
                             Message = string.Format("Creating file: {0}", newFileName);
@@ -346,19 +348,21 @@ namespace ClockworkPDF
                 //Extracts pages into multiple pdf files of a given size (KB or MB)
                 case "SIZE":
                     {
-                        // This scratch path has no directory, so it resolves against the process
-                        // working directory rather than DestinationPath; for "report.pdf" it is
-                        // "report - 0.pdf".
-                        string fileOut = string.Format("{0} - {1}.pdf", fileName, 0);
+                        // Each try at a part is saved to this scratch file in DestinationPath; for
+                        // "report.pdf" it is "report - 0.pdf".
+                        string fileOut = string.Format("{0}\\{1} - {2}.pdf", DestinationPath, fileName, 0);
                         int fileCount = 1;
+                        // The pages of the part being gathered. PDFsharp saves a document only
+                        // once, so each try builds a new document of these pages.
+                        List<int> partPages = new List<int>();
 
                         // Both bounds are inclusive zero-based indices into Pages, so EndPage must
                         // be below the page count.
                         for (int i = StartPage; i <= EndPage; i++)
                         {
 
-                            splitWorker.ReportProgress((int)Math.Round((double)(100 * i) / ((double)(EndPage))));
-                            Message = string.Format("Creating file: {0}", fileName, i);
+                            splitWorker.ReportProgress((int)Math.Round((double)(100 * i) / ((double)(EndPage + 1))));
+                            Message = string.Format("Creating file: {0} - {1}.pdf", fileName, fileCount);
 
                             PdfDocument outputDocument = new PdfDocument();
                             outputDocument.Version = this.GetPdfVersion(PDFVersion);
@@ -368,14 +372,18 @@ namespace ClockworkPDF
                             outputDocument.Info.Keywords = this.DocumentMetadata.Keywords;
                             outputDocument.Info.Creator = this.DocumentMetadata.Creator;
                             outputDocument.Info.Elements.SetString("/Producer", string.Format("{0} (Ver. {1})", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name, System.Reflection.Assembly.GetExecutingAssembly().GetName().Version));
-                            outputDocument.AddPage(_document.Pages[i]);
+                            partPages.Add(i);
+                            foreach (int page in partPages)
+                            {
+                                outputDocument.AddPage(_document.Pages[page]);
+                            }
                             outputDocument.Save(fileOut);
 
                             FileInfo fileInfo = new FileInfo(fileOut);
 
                             if (fileInfo.Length <= GetSelectedBytes(SizeLimit))
                             {
-                                string newFileNamePattern = string.Format("{0} - {1}.pdf", fileName, fileCount);
+                                string newFileNamePattern = string.Format("{0}\\{1} - {2}.pdf", DestinationPath, fileName, fileCount);
 
                                 // File.Move throws if the target exists, so any earlier file with
                                 // this numbered name is deleted first; the Overwrite setting is
@@ -388,11 +396,11 @@ namespace ClockworkPDF
                             }
                             else
                             {
-                                //if there is more than one page in the output document
-                                //undo last page added, close, and create a new output document
-                                if (outputDocument.PageCount > 1)
+                                //if there is more than one page in the output document, the part
+                                //saved on the last pass (without this page) stands: start a new part
+                                if (partPages.Count > 1)
                                 {
-                                    outputDocument = new PdfDocument { Version = this.GetPdfVersion(PDFVersion) };
+                                    partPages.Clear();
                                     fileCount++;
                                     // Decrementing i cancels the loop's increment, so the page
                                     // that pushed the file over the limit is tried again on the
@@ -439,7 +447,7 @@ namespace ClockworkPDF
         #region UTILITY METHODS
         private long GetSelectedBytes(string size)
         {
-            Match match = Regex.Match(size, @"^(\d+[.[0-9]+]*)(\s*)([KB||MB]+)");
+            Match match = Regex.Match(size, @"^(\d+(?:\.\d+)?)(\s*)([KB||MB]+)");
             BigDecimal selectedLimit = new BigDecimal(Convert.ToDouble(match.Groups[1].Value));
             var unit = match.Groups[3].ToString();
 
