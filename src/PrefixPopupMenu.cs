@@ -197,7 +197,8 @@ namespace ClockworkPDF
 
 				bool txtSelected = txbx.SelectionLength > 0;
 				IDataObject clipData = Clipboard.GetDataObject();
-				bool canPaste = clipData.GetDataPresent(DataFormats.Text);
+				// Mono returns no data object at all for an empty clipboard.
+				bool canPaste = clipData != null && clipData.GetDataPresent(DataFormats.Text);
 
 				miUndo.Enabled = txbx.CanUndo;
 				miCut.Enabled = txtSelected;
