@@ -52,9 +52,10 @@ namespace ClockworkPDF {
 			pdfRotate.PropertyChanged	+= new PropertyChangedEventHandler(this.PdfRotate_PropertyChanged);
 			
 			#region "Merge Editbox"
-			// Parented to the list so that sub-item Bounds, which are in list coordinates, place
-			// the box over the cell.
-			editbox.Parent		= this.lvMerge;
+			// Parented to the list's container, over the list: Mono draws the list's items on a
+			// child of its own that would cover the box. Sub-item Bounds are in list coordinates,
+			// so the double-click offsets them by the list's location.
+			editbox.Parent		= this.lvMerge.Parent;
 			editbox.Hide();
 			editbox.LostFocus	+= new EventHandler(this.editbox_LostFocus);
 			editbox.KeyPress	+= new KeyPressEventHandler(this.editbox_KeyPress);
@@ -105,11 +106,13 @@ namespace ClockworkPDF {
 			switch(colIndex) {
 				// Index 6 is the Page Selection column, the only one edited in place.
 				case 6: // Page Selection
-					editbox.Bounds = currentSub.Bounds;
+					editbox.Bounds = new Rectangle(currentSub.Bounds.X + lvMerge.Left, currentSub.Bounds.Y + lvMerge.Top, currentSub.Bounds.Width, currentSub.Bounds.Height);
 					editbox.Text = currentSub.Text;
 	
-					editbox.Focus();
+					// Shown before it takes focus (a hidden box can't), and in front of the list.
 					editbox.Show();
+					editbox.BringToFront();
+					editbox.Focus();
 	
 					editbox.SelectAll();
 					break;
@@ -137,17 +140,18 @@ namespace ClockworkPDF {
 				case Keys.Return:
 					bCancelEdit = false;
 					e.Handled   = true;
-					// Hiding the focused box moves focus away and raises LostFocus, where the edit
-					// is committed. Handled keeps the key out of the box.
-					editbox.Hide();
+					// Moving focus to the list raises LostFocus, where the edit is committed and
+					// the box hidden (Mono raises no LostFocus for hiding the focused box).
+					// Handled keeps the key out of the box.
+					lvMerge.Focus();
 					break;
 
 				case Keys.Escape:
-					// Set before Hide, because hiding the focused box raises LostFocus at once and
-					// that handler reads and resets this flag.
+					// Set before focus moves, because that raises LostFocus at once and that
+					// handler reads and resets this flag.
 					bCancelEdit = true;
 					e.Handled   = true;
-					editbox.Hide();
+					lvMerge.Focus();
 					break;
 			}
 		}
@@ -1048,10 +1052,13 @@ namespace ClockworkPDF {
 		private void lvMerge_MouseClick(object sender, MouseEventArgs e) {
 			ListViewHitTestInfo hit		= lvMerge.HitTest(e.X, e.Y);
 			ListViewItem.ListViewSubItem sub	= null;
-			// A click on any cell of any row opens the password prompt at the click point.
+			// A click on a row listed as encrypted (key icon, image index 0) opens the password
+			// prompt at the click point; the answer is kept with that row's file for the merge,
+			// and a cancelled prompt keeps the one given before.
 			if ((hit != null) && (hit.Item != null)) { sub = hit.Item.GetSubItemAt(e.X, e.Y); }
-			if (sub != null) { // We have found a subitem
-				DialogUtility.askForDocumentPasswordDialog(new Point(e.X, e.Y));
+			if (sub != null && hit.Item.ImageIndex == 0) { // We have found a subitem
+				String password = DialogUtility.askForDocumentPasswordDialog(lvMerge.PointToScreen(new Point(e.X, e.Y)));
+				if (password != null) { mergeFiles[hit.Item.Index].Password = password; }
 			}
 		}
 		#endregion
