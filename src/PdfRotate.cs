@@ -147,7 +147,7 @@ namespace ClockworkPDF
                     case RotateTypes.All:
                         for (int i = 0; i < _document.PageCount; i++)
                         {
-                            filename = string.Format("{0}_{1}{2}", (i + 1), Prefix + orig_basename, extension);
+                            filename = string.Format("{0}_{1}{2}", (i + 1), parsePrefixTags(s, SourceFileNames.IndexOf(s) + 1, i + 1) + orig_basename, extension);
                             // The name may be replaced here, and the replacement is used for both
                             // the message and the saved file.
                             filename = ValidateOverwrite(filename);
@@ -188,7 +188,7 @@ namespace ClockworkPDF
 
                         for (int i = 0; i < numPages; i++)
                         {
-                            filename = string.Format("{0}_{1}{2}", (i + 1), Prefix + orig_basename, extension);
+                            filename = string.Format("{0}_{1}{2}", (i + 1), parsePrefixTags(s, SourceFileNames.IndexOf(s) + 1, pageNums[i] + 1) + orig_basename, extension);
                             filename = ValidateOverwrite(filename);
                             Message = string.Format("Creating file: {0}", filename);
                             // Reported before each page. For 4 pages this gives 0, 25, 50, 75.
@@ -216,7 +216,7 @@ namespace ClockworkPDF
 
                         for (int i = 0; i < numPages; i++)
                         {
-                            filename = string.Format("{0}_{1}{2}", (i + 1), Prefix + orig_basename, extension);
+                            filename = string.Format("{0}_{1}{2}", (i + 1), parsePrefixTags(s, SourceFileNames.IndexOf(s) + 1, pageNums[i] + 1) + orig_basename, extension);
                             filename = ValidateOverwrite(filename);
                             Message = string.Format("Creating file: {0}", filename);
                             rotateWorker.ReportProgress(System.Convert.ToInt32(Math.Round((double)(100 * (i)) / (numPages), 0)));

@@ -17,14 +17,16 @@ namespace ClockworkPDF.Tests {
 		}
 
 		/// <summary>
-		/// contentBytes of incompressible content on each page, for size tests.
+		/// contentBytes of incompressible content on each page, for size tests; rotatedPage, if
+		/// any, is turned 90 degrees.
 		/// </summary>
-		public static string Create(string path, int pages, int contentBytes = 0, string userPassword = null) {
+		public static string Create(string path, int pages, int contentBytes = 0, string userPassword = null, int rotatedPage = 0) {
 			PdfDocument document = new PdfDocument();
 			Random random = new Random(pages);
 			for (int n = 1; n <= pages; n++) {
 				PdfPage page = document.AddPage();
 				page.Width = PdfSharp.Drawing.XUnit.FromPoint(200 + n);
+				if (n == rotatedPage) { page.Rotate = 90; }
 				if (contentBytes > 0) {
 					StringBuilder content = new StringBuilder();
 					while (content.Length < contentBytes) { content.Append("% ").Append(random.Next()).Append(random.Next()).Append('\n'); }
@@ -42,9 +44,13 @@ namespace ClockworkPDF.Tests {
 		public static int[] PageNumbers(string path) {
 			using (PdfDocument document = PdfReader.Open(path, PdfDocumentOpenMode.Import)) {
 				int[] numbers = new int[document.PageCount];
-				for (int i = 0; i < numbers.Length; i++) { numbers[i] = (int)Math.Round(document.Pages[i].Width.Point) - 200; }
+				for (int i = 0; i < numbers.Length; i++) { numbers[i] = (int)Math.Round(document.Pages[i].MediaBox.Width) - 200; }
 				return numbers;
 			}
+		}
+
+		public static int Rotation(string path) {
+			using (PdfDocument document = PdfReader.Open(path, PdfDocumentOpenMode.Import)) { return document.Pages[0].Rotate; }
 		}
 
 		/// <summary>

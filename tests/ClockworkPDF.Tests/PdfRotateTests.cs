@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace ClockworkPDF.Tests {
+	public class PdfRotateTests {
+		/// <summary>
+		/// PdfRotate as cmdRotateRun_Click sets it up from the list's files.
+		/// </summary>
+		static string Rotate(List<string> rotateFiles, int angle, RotateTypes rotateType, string prefix = "") {
+			string folder = TestPdf.NewFolder();
+			PdfRotate pdfRotate = new PdfRotate();
+			pdfRotate.Angle						= angle;
+			pdfRotate.RotateType				= rotateType;
+			pdfRotate.PDFVersion				= PdfVersions.VersionSource;
+			pdfRotate.SourceFileNames			= rotateFiles;
+			pdfRotate.DestinationPath			= folder;
+			pdfRotate.Prefix					= prefix;
+			pdfRotate.Overwrite					= true;
+			pdfRotate.DocumentMetadata.Title	= "Turned";
+			TestPdf.RunToEnd(pdfRotate, pdfRotate.RotateDocument);
+			return folder;
+		}
+
+		static string[] Names(string folder) {
+			return Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(name => name).ToArray();
+		}
+
+		[Fact]
+		public void RotateWritesEachPageOfEachFileTurnedByTheAngle() {
+			string source = TestPdf.NewFolder();
+			List<string> files = new List<string> { TestPdf.Create(Path.Combine(source, "a.pdf"), 2), TestPdf.Create(Path.Combine(source, "b.pdf"), 1) };
+
+			string folder = Rotate(files, 90, RotateTypes.All, "r_");
+
+			Assert.Equal(new[] { "1_r_a.pdf", "1_r_b.pdf", "2_r_a.pdf" }, Names(folder));
+			Assert.Equal(new[] { 2 }, TestPdf.PageNumbers(Path.Combine(folder, "2_r_a.pdf")));
+			Assert.Equal(90, TestPdf.Rotation(Path.Combine(folder, "1_r_b.pdf")));
+		}
+
+		[Fact]
+		public void AngleIsAddedToThePagesOwnRotationModulo360() {
+			string source = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "a.pdf"), 2, rotatedPage: 1);
+
+			string folder = Rotate(new List<string> { source }, 270, RotateTypes.All);
+
+			Assert.Equal(0, TestPdf.Rotation(Path.Combine(folder, "1_a.pdf")));
+			Assert.Equal(270, TestPdf.Rotation(Path.Combine(folder, "2_a.pdf")));
+		}
+
+		[Theory]
+		[InlineData(RotateTypes.Even, new[] { 2, 4 })]
+		[InlineData(RotateTypes.Odd, new[] { 1, 3, 5 })]
+		public void EvenAndOddPickTheirPagesNumberedByCount(RotateTypes rotateType, int[] pages) {
+			string source = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "a.pdf"), 5);
+
+			string folder = Rotate(new List<string> { source }, 180, rotateType);
+
+			Assert.Equal(pages.Length, Names(folder).Length);
+			Assert.Equal(pages, Enumerable.Range(1, pages.Length).Select(n => TestPdf.PageNumbers(Path.Combine(folder, n + "_a.pdf")).Single()));
+		}
+
+		[Fact]
+		public void PrefixTagsAreResolvedInTheNames() {
+			string source = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "a.pdf"), 4);
+
+			string folder = Rotate(new List<string> { source }, 90, RotateTypes.Even, "[BASENAME]-p[CURRENTPAGE]-");
+
+			Assert.Equal(new[] { "1_a-p2-a.pdf", "2_a-p4-a.pdf" }, Names(folder));
+		}
+	}
+}
