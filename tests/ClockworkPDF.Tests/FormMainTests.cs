@@ -2,6 +2,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
+// Mono's Windows Forms runs on one UI thread: the classes that create forms must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ClockworkPDF.Tests {
 	public class FormMainTests {
 		[Fact]
