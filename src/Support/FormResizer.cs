@@ -6,12 +6,14 @@ using System.Windows.Forms;
 namespace ClockworkPDF.Support {
 	/// <summary>
 	/// Scales a form's controls with the window, since the designer anchors none of them. Initialize
-	/// records each control's bounds as laid out for MinimumSize; Resize scales them by the
-	/// window's size against MinimumSize.
+	/// records each control's bounds as laid out for the window's size then, which is MinimumSize
+	/// unless the platform's font scaling made it larger; Resize scales them by the window's size
+	/// against that.
 	/// </summary>
 	public class FormResizer {
 		readonly Form form;
 		readonly Dictionary<Control, Rectangle> originalBounds = new Dictionary<Control, Rectangle>();
+		SizeF originalSize;
 
 		public FormResizer(Form form) {
 			this.form = form;
@@ -21,14 +23,15 @@ namespace ClockworkPDF.Support {
 
 		public void Initialize() {
 			originalBounds.Clear();
+			originalSize = new SizeF(Math.Max(MinimumSize.Width, form.Width), Math.Max(MinimumSize.Height, form.Height));
 			Record(form.Controls);
 		}
 
 		public void Resize() {
-			if (originalBounds.Count == 0 || MinimumSize.Width <= 0 || MinimumSize.Height <= 0) { return; }
+			if (originalBounds.Count == 0) { return; }
 
-			float scaleX = Math.Max(1f, form.Width / MinimumSize.Width);
-			float scaleY = Math.Max(1f, form.Height / MinimumSize.Height);
+			float scaleX = Math.Max(1f, form.Width / originalSize.Width);
+			float scaleY = Math.Max(1f, form.Height / originalSize.Height);
 
 			form.SuspendLayout();
 			foreach (KeyValuePair<Control, Rectangle> entry in originalBounds) {
