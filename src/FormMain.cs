@@ -292,6 +292,9 @@ namespace ClockworkPDF {
 			// while the spinner, and so its ValueChanged, may not move. A spinner value of 3 gives
 			// StartPage 3, the zero-based index of page 4. The other modes start at the first page.
 			pdfSplit.StartPage						= (pdfSplit.SplitType == "SPLIT") ? (Int32)this.udSplitAfter.Value : 0;
+			// The designer sets the spinner's value before it attaches ValueChanged, so the
+			// step is taken here as well.
+			pdfSplit.StepPage						= (Int32)this.udSplitNth.Value;
 			
 			pdfSplit.Overwrite						= this.chkSplitOverwrite.Checked;
 			pdfSplit.DocumentMetadata.Title			= Settings.Default.metadata_title;
@@ -353,7 +356,7 @@ namespace ClockworkPDF {
 		}
 
 		private void udSplitNth_ValueChanged(object sender, System.EventArgs e) {
-			// The spinner minimum is 1, so StepPage is at least 1.
+			// The spinner minimum is 1, and cmdSplitRun_Click reapplies the value, so StepPage is at least 1.
 			pdfSplit.StepPage = (Int32)this.udSplitNth.Value;
 		}
 

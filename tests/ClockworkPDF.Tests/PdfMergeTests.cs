@@ -49,6 +49,7 @@ namespace ClockworkPDF.Tests {
 		[InlineData("2-3", new[] { 1, 2 })]
 		[InlineData("1,4", new[] { 0, 3 })]
 		[InlineData("1-2, 5", new[] { 0, 1, 4 })]
+		[InlineData("1-2, x, 5", new[] { 0, 1, 4 })]
 		public void PageSelectionsGiveZeroBasedIndexes(string selection, int[] indexes) {
 			Assert.Equal(indexes, PdfUtility.ParsePageRange(selection));
 		}

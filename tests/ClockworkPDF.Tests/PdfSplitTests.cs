@@ -1,5 +1,8 @@
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using Xunit;
@@ -53,14 +56,35 @@ namespace ClockworkPDF.Tests {
 		[Theory]
 		[InlineData("EVEN", 1, new[] { 2, 4, 6 })]
 		[InlineData("ODD", 1, new[] { 1, 3, 5, 7 })]
-		[InlineData("NSPLIT", 3, new[] { 1, 4, 7 })]
-		public void EvenOddAndNthPagesEachGoToAFileNamedByPageNumber(string splitType, int step, int[] pages) {
+		public void EvenAndOddPagesEachGoToAFileNamedByPageNumber(string splitType, int step, int[] pages) {
 			string source = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "doc.pdf"), 7);
 
 			string folder = Split(source, splitType, stepPage: step);
 
 			Assert.Equal(pages.Select(page => page + "_doc.pdf").OrderBy(name => name), Names(folder));
 			foreach (int page in pages) { Assert.Equal(new[] { page }, TestPdf.PageNumbers(Path.Combine(folder, page + "_doc.pdf"))); }
+		}
+
+		[Fact]
+		public void EveryNthPageFromTheWindowWithTheSpinnerAsItOpensWritesEveryPage() {
+			string source = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "doc.pdf"), 7);
+			string folder = TestPdf.NewFolder();
+
+			using (FormMain form = new FormMain()) {
+				form.Show();
+				// As Browse chooses it.
+				typeof(FormMain).GetMethod("SplitValidateFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { source });
+				((RadioButton)form.Controls.Find("optSplitNth", true).Single()).Checked = true;
+				((TextBox)form.Controls.Find("txtSplitFolder", true).Single()).Text = folder;
+				((TextBox)form.Controls.Find("txtSplitPrefix", true).Single()).Text = "";
+				Button run = (Button)form.Controls.Find("cmdSplitRun", true).Single();
+				run.PerformClick();
+				Stopwatch clock = Stopwatch.StartNew();
+				while (!run.Enabled && clock.Elapsed.TotalSeconds < 60) { Application.DoEvents(); }
+			}
+
+			Assert.Equal(Enumerable.Range(1, 7).Select(page => page + "_doc.pdf").OrderBy(name => name), Names(folder));
+			Assert.Equal(new[] { 7 }, TestPdf.PageNumbers(Path.Combine(folder, "7_doc.pdf")));
 		}
 
 		[Fact]
