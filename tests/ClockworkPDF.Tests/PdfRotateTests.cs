@@ -23,10 +23,6 @@ namespace ClockworkPDF.Tests {
 			return folder;
 		}
 
-		static string[] Names(string folder) {
-			return Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(name => name).ToArray();
-		}
-
 		[Fact]
 		public void RotateWritesEachPageOfEachFileTurnedByTheAngle() {
 			string source = TestPdf.NewFolder();
@@ -34,7 +30,7 @@ namespace ClockworkPDF.Tests {
 
 			string folder = Rotate(files, 90, RotateTypes.All, "r_");
 
-			Assert.Equal(new[] { "1_r_a.pdf", "1_r_b.pdf", "2_r_a.pdf" }, Names(folder));
+			Assert.Equal(new[] { "1_r_a.pdf", "1_r_b.pdf", "2_r_a.pdf" }, TestPdf.Names(folder));
 			Assert.Equal(new[] { 2 }, TestPdf.PageNumbers(Path.Combine(folder, "2_r_a.pdf")));
 			Assert.Equal(90, TestPdf.Rotation(Path.Combine(folder, "1_r_b.pdf")));
 		}
@@ -57,7 +53,7 @@ namespace ClockworkPDF.Tests {
 
 			string folder = Rotate(new List<string> { source }, 180, rotateType);
 
-			Assert.Equal(pages.Length, Names(folder).Length);
+			Assert.Equal(pages.Length, TestPdf.Names(folder).Length);
 			Assert.Equal(pages, Enumerable.Range(1, pages.Length).Select(n => TestPdf.PageNumbers(Path.Combine(folder, n + "_a.pdf")).Single()));
 		}
 
@@ -67,7 +63,7 @@ namespace ClockworkPDF.Tests {
 
 			string folder = Rotate(new List<string> { source }, 90, RotateTypes.Even, "[BASENAME]-p[CURRENTPAGE]-");
 
-			Assert.Equal(new[] { "1_a-p2-a.pdf", "2_a-p4-a.pdf" }, Names(folder));
+			Assert.Equal(new[] { "1_a-p2-a.pdf", "2_a-p4-a.pdf" }, TestPdf.Names(folder));
 		}
 	}
 }

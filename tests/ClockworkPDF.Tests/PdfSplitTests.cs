@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
@@ -34,17 +33,13 @@ namespace ClockworkPDF.Tests {
 			return folder;
 		}
 
-		static string[] Names(string folder) {
-			return Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(name => name).ToArray();
-		}
-
 		[Fact]
 		public void BurstWritesOneFileAPageNamedByPageNumberWithMetadataAndVersion() {
 			string source = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "doc.pdf"), 3);
 
 			string folder = Split(source, "BURST", prefix: "p_", version: PdfVersions.Version1_5);
 
-			Assert.Equal(new[] { "1_p_doc.pdf", "2_p_doc.pdf", "3_p_doc.pdf" }, Names(folder));
+			Assert.Equal(new[] { "1_p_doc.pdf", "2_p_doc.pdf", "3_p_doc.pdf" }, TestPdf.Names(folder));
 			Assert.Equal(new[] { 2 }, TestPdf.PageNumbers(Path.Combine(folder, "2_p_doc.pdf")));
 			Assert.StartsWith("%PDF-1.5", File.ReadAllText(Path.Combine(folder, "3_p_doc.pdf")));
 			using (PdfDocument output = PdfReader.Open(Path.Combine(folder, "1_p_doc.pdf"), PdfDocumentOpenMode.Import)) {
@@ -61,7 +56,7 @@ namespace ClockworkPDF.Tests {
 
 			string folder = Split(source, splitType, stepPage: step);
 
-			Assert.Equal(pages.Select(page => page + "_doc.pdf").OrderBy(name => name), Names(folder));
+			Assert.Equal(pages.Select(page => page + "_doc.pdf").OrderBy(name => name), TestPdf.Names(folder));
 			foreach (int page in pages) { Assert.Equal(new[] { page }, TestPdf.PageNumbers(Path.Combine(folder, page + "_doc.pdf"))); }
 		}
 
@@ -73,17 +68,17 @@ namespace ClockworkPDF.Tests {
 			using (FormMain form = new FormMain()) {
 				form.Show();
 				// As Browse chooses it.
-				typeof(FormMain).GetMethod("SplitValidateFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { source });
-				((RadioButton)form.Controls.Find("optSplitNth", true).Single()).Checked = true;
-				((TextBox)form.Controls.Find("txtSplitFolder", true).Single()).Text = folder;
-				((TextBox)form.Controls.Find("txtSplitPrefix", true).Single()).Text = "";
-				Button run = (Button)form.Controls.Find("cmdSplitRun", true).Single();
+				WorkspaceTests.Call(form, "SplitValidateFile", source);
+				WorkspaceTests.Find<RadioButton>(form, "optSplitNth").Checked = true;
+				WorkspaceTests.Find<TextBox>(form, "txtSplitFolder").Text = folder;
+				WorkspaceTests.Find<TextBox>(form, "txtSplitPrefix").Text = "";
+				Button run = WorkspaceTests.Find<Button>(form, "cmdSplitRun");
 				run.PerformClick();
 				Stopwatch clock = Stopwatch.StartNew();
 				while (!run.Enabled && clock.Elapsed.TotalSeconds < 60) { Application.DoEvents(); }
 			}
 
-			Assert.Equal(Enumerable.Range(1, 7).Select(page => page + "_doc.pdf").OrderBy(name => name), Names(folder));
+			Assert.Equal(Enumerable.Range(1, 7).Select(page => page + "_doc.pdf").OrderBy(name => name), TestPdf.Names(folder));
 			Assert.Equal(new[] { 7 }, TestPdf.PageNumbers(Path.Combine(folder, "7_doc.pdf")));
 		}
 
@@ -94,7 +89,7 @@ namespace ClockworkPDF.Tests {
 			// The spinner at 3, as cmdSplitRun_Click passes it.
 			string folder = Split(source, "SPLIT", startPage: 3);
 
-			Assert.Equal(new[] { "4_doc.pdf", "5_doc.pdf", "6_doc.pdf", "7_doc.pdf" }, Names(folder));
+			Assert.Equal(new[] { "4_doc.pdf", "5_doc.pdf", "6_doc.pdf", "7_doc.pdf" }, TestPdf.Names(folder));
 			Assert.Equal(new[] { 4 }, TestPdf.PageNumbers(Path.Combine(folder, "4_doc.pdf")));
 		}
 
@@ -104,7 +99,7 @@ namespace ClockworkPDF.Tests {
 
 			string folder = Split(source, "SIZE", sizeLimit: "500 KB");
 
-			string[] parts = Names(folder);
+			string[] parts = TestPdf.Names(folder);
 			Assert.True(parts.Length > 1 && parts.Length < 7);
 			int[] pages = Enumerable.Range(1, parts.Length).SelectMany(n => TestPdf.PageNumbers(Path.Combine(folder, "doc - " + n + ".pdf"))).ToArray();
 			Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 7 }, pages);
@@ -115,14 +110,14 @@ namespace ClockworkPDF.Tests {
 		public void SizeLimitWithOneDigitIsRead() {
 			string source = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "doc.pdf"), 2);
 
-			Assert.Equal(new[] { "doc - 1.pdf" }, Names(Split(source, "SIZE", sizeLimit: "1 MB")));
+			Assert.Equal(new[] { "doc - 1.pdf" }, TestPdf.Names(Split(source, "SIZE", sizeLimit: "1 MB")));
 		}
 
 		[Fact]
 		public void PrefixTagsAreResolvedInTheNames() {
 			string source = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "doc.pdf"), 1);
 
-			string name = Names(Split(source, "BURST", prefix: "[BASENAME]-[TIMESTAMP]-")).Single();
+			string name = TestPdf.Names(Split(source, "BURST", prefix: "[BASENAME]-[TIMESTAMP]-")).Single();
 
 			Assert.Matches(@"^1_doc-\d{14}-doc\.pdf$", name);
 		}

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Threading;
 using PdfSharp.Pdf;
@@ -47,6 +48,13 @@ namespace ClockworkPDF.Tests {
 				for (int i = 0; i < numbers.Length; i++) { numbers[i] = (int)Math.Round(document.Pages[i].MediaBox.Width) - 200; }
 				return numbers;
 			}
+		}
+
+		/// <summary>
+		/// The names of the files in a folder, in order.
+		/// </summary>
+		public static string[] Names(string folder) {
+			return Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(name => name).ToArray();
 		}
 
 		public static int Rotation(string path) {

@@ -7,11 +7,11 @@ using Xunit;
 
 namespace ClockworkPDF.Tests {
 	public class WorkspaceTests {
-		static T Find<T>(Form form, string name) where T : Control {
+		internal static T Find<T>(Form form, string name) where T : Control {
 			return (T)form.Controls.Find(name, true).Single();
 		}
 
-		static void Call(Form form, string method, string argument) {
+		internal static void Call(Form form, string method, string argument) {
 			typeof(FormMain).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { argument });
 		}
 
