@@ -726,7 +726,7 @@ namespace ClockworkPDF {
 				DialogUtility.showWarningNoDestinationSelected(1);
 				return; 
 			}
-			if (this.txtRotateFolder.Text.IndexOfAny(Path.GetInvalidPathChars()) != -1 && Directory.Exists(this.txtRotateFolder.Text)) { 
+			if (this.txtRotateFolder.Text.IndexOfAny(Path.GetInvalidPathChars()) != -1 && !Directory.Exists(this.txtRotateFolder.Text)) { 
 				// Yes swaps in the folder of the last added file, No aborts, and any other answer
 				// keeps the typed folder.
 				DialogResult r = DialogUtility.showConfirmOutputLocationDialog(rotateLastUsedDir);

@@ -108,6 +108,8 @@ namespace ClockworkPDF {
 		/// Raised whether DoWork finished or threw, so IsRunning always returns to false.
 		/// </summary>
 		private void mergeWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
+			// A failure inside DoWork, such as a protected file with no password, is shown to the user here.
+			if (e.Error != null) { DialogUtility.showErrorDialog(e.Error.Message); }
 			IsRunning = false;
 		}
 		#endregion

@@ -147,6 +147,8 @@ namespace ClockworkPDF
                     case RotateTypes.All:
                         for (int i = 0; i < _document.PageCount; i++)
                         {
+                            // CancelAction stops the run before the next page is written.
+                            if (rotateWorker.CancellationPending) { e.Cancel = true; return; }
                             filename = string.Format("{0}_{1}{2}", (i + 1), parsePrefixTags(s, SourceFileNames.IndexOf(s) + 1, i + 1) + orig_basename, extension);
                             // The name may be replaced here, and the replacement is used for both
                             // the message and the saved file.
@@ -188,6 +190,8 @@ namespace ClockworkPDF
 
                         for (int i = 0; i < numPages; i++)
                         {
+                            // CancelAction stops the run before the next page is written.
+                            if (rotateWorker.CancellationPending) { e.Cancel = true; return; }
                             filename = string.Format("{0}_{1}{2}", (i + 1), parsePrefixTags(s, SourceFileNames.IndexOf(s) + 1, pageNums[i] + 1) + orig_basename, extension);
                             filename = ValidateOverwrite(filename);
                             Message = string.Format("Creating file: {0}", filename);
@@ -216,6 +220,8 @@ namespace ClockworkPDF
 
                         for (int i = 0; i < numPages; i++)
                         {
+                            // CancelAction stops the run before the next page is written.
+                            if (rotateWorker.CancellationPending) { e.Cancel = true; return; }
                             filename = string.Format("{0}_{1}{2}", (i + 1), parsePrefixTags(s, SourceFileNames.IndexOf(s) + 1, pageNums[i] + 1) + orig_basename, extension);
                             filename = ValidateOverwrite(filename);
                             Message = string.Format("Creating file: {0}", filename);
@@ -254,6 +260,9 @@ namespace ClockworkPDF
         /// </summary>
         private void rotateWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // A failure inside DoWork, such as a file that can't be opened or saved, is shown to
+            // the user here.
+            if (e.Error != null) { DialogUtility.showErrorDialog(e.Error.Message); }
             IsRunning = false;
         }
         #endregion

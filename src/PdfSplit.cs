@@ -198,6 +198,8 @@ namespace ClockworkPDF
                     {
                         for (int i = 0; i < _document.Pages.Count; i++)
                         {
+                            // CancelAction stops the run before the next page is written.
+                            if (splitWorker.CancellationPending) { e.Cancel = true; return; }
                             // For page index 0 of "report.pdf" with Prefix "a" this gives
                             // "1_areport.pdf"; the number is one-based while i is zero-based.
                             newFileName = string.Format("{0}_{1}{2}", new object[] { i + 1, prefix + fileName, fileExt });
@@ -236,6 +238,8 @@ namespace ClockworkPDF
 
                         for (int i = 0; i < size; i++)
                         {
+                            // CancelAction stops the run before the next page is written.
+                            if (splitWorker.CancellationPending) { e.Cancel = true; return; }
 
                             newFileName = string.Format("{0}_{1}{2}", new object[] { pageList[i] + 1, prefix + fileName, fileExt });
                             newFileName = ValidateOverwrite(newFileName);
@@ -268,6 +272,8 @@ namespace ClockworkPDF
 
                         for (int i = 0; i < size; i++)
                         {
+                            // CancelAction stops the run before the next page is written.
+                            if (splitWorker.CancellationPending) { e.Cancel = true; return; }
 
                             newFileName = string.Format("{0}_{1}{2}", new object[] { pageList[i] + 1, prefix + fileName, fileExt });
                             newFileName = ValidateOverwrite(newFileName);
@@ -297,6 +303,8 @@ namespace ClockworkPDF
                         // writes nothing, and a negative one fails on Pages[i].
                         for (int i = StartPage; i < _document.Pages.Count; i++)
                         {
+                            // CancelAction stops the run before the next page is written.
+                            if (splitWorker.CancellationPending) { e.Cancel = true; return; }
                             newFileName = string.Format("{0}_{1}{2}", new object[] { i + 1, prefix + fileName, fileExt });
                             newFileName = ValidateOverwrite(newFileName);
                             splitWorker.ReportProgress((int)Math.Round((double)(100 * (i - StartPage)) / ((double)(_document.Pages.Count - StartPage))));
@@ -325,6 +333,8 @@ namespace ClockworkPDF
 
                         for (int i = 0; i < size; i++)
                         {
+                            // CancelAction stops the run before the next page is written.
+                            if (splitWorker.CancellationPending) { e.Cancel = true; return; }
                             newFileName = string.Format("{0}_{1}{2}", new object[] { pageList[i] + 1, prefix + fileName, fileExt });
                             newFileName = ValidateOverwrite(newFileName);
                             splitWorker.ReportProgress((int)Math.Round((double)(100 * i) / ((double)(size))));
@@ -393,6 +403,8 @@ namespace ClockworkPDF
                                     File.Delete(newFileNamePattern);
                                 }
                                 File.Move(fileOut, newFileNamePattern);
+                                // CancelAction stops the run once the part gathered so far is saved.
+                                if (splitWorker.CancellationPending) { e.Cancel = true; return; }
                             }
                             else
                             {
@@ -440,6 +452,8 @@ namespace ClockworkPDF
         /// </summary>
         private void splitWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // A failure inside DoWork, such as the size-limit one, is shown to the user here.
+            if (e.Error != null) { DialogUtility.showErrorDialog(e.Error.Message); }
             IsRunning = false;
         }
         #endregion

@@ -228,6 +228,11 @@ namespace ClockworkPDF
 				}
 				textField.Text = sb.ToString();
 			}
+			else
+			{
+				// An empty field takes the token as its whole text.
+				textField.Text = prefix;
+			}
 
 		}
 	}

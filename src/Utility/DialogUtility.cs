@@ -24,6 +24,10 @@ namespace ClockworkPDF.Utility {
 			return MessageBox.Show(String.Format("The destination is not a full path. Do you want to use {0}?", path), "Confirm destination", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 		}
 
+		public static void showErrorDialog(String message) {
+			MessageBox.Show(message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+		}
+
 		public static DialogResult askForOverwriteOutputFileDialog(String fileName) {
 			return MessageBox.Show(String.Format("The file {0} already exists. Do you want to overwrite it?", fileName), "Confirm overwrite", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 		}

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Windows.Forms;
 using ClockworkPDF.Utility;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
@@ -41,6 +42,20 @@ namespace ClockworkPDF.Tests {
 			Assert.Null(CompatiblePdfReader.Open(path, PdfDocumentOpenMode.Import));
 			locked.Password = "secret";
 			Assert.Equal(new[] { 1, 2 }, TestPdf.PageNumbers(Merge(new List<PdfFile> { locked })));
+		}
+
+		[Fact]
+		public void ProtectedRowWithoutItsPasswordShowsTheErrorFromTheWindow() {
+			string path = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "locked.pdf"), 2, userPassword: "secret");
+
+			using (FormMain form = new FormMain()) {
+				form.Show();
+				WorkspaceTests.Find<TabControl>(form, "tabMain").SelectedIndex = 1;
+				WorkspaceTests.Call(form, "MergeValidateFile", path);
+				WorkspaceTests.Find<TextBox>(form, "txtMergeOutput").Text = Path.Combine(TestPdf.NewFolder(), "joined.pdf");
+
+				Assert.Equal(new[] { "Error" }, WorkspaceTests.Press(form, "cmdMergeRun"));
+			}
 		}
 
 		[Theory]

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace ClockworkPDF.Tests {
@@ -8,7 +10,7 @@ namespace ClockworkPDF.Tests {
 		/// <summary>
 		/// PdfRotate as cmdRotateRun_Click sets it up from the list's files.
 		/// </summary>
-		static string Rotate(List<string> rotateFiles, int angle, RotateTypes rotateType, string prefix = "") {
+		static string Rotate(List<string> rotateFiles, int angle, RotateTypes rotateType, string prefix = "", bool cancel = false) {
 			string folder = TestPdf.NewFolder();
 			PdfRotate pdfRotate = new PdfRotate();
 			pdfRotate.Angle						= angle;
@@ -19,7 +21,7 @@ namespace ClockworkPDF.Tests {
 			pdfRotate.Prefix					= prefix;
 			pdfRotate.Overwrite					= true;
 			pdfRotate.DocumentMetadata.Title	= "Turned";
-			TestPdf.RunToEnd(pdfRotate, pdfRotate.RotateDocument);
+			TestPdf.RunToEnd(pdfRotate, () => { pdfRotate.RotateDocument(); if (cancel) { pdfRotate.CancelAction(); } });
 			return folder;
 		}
 
@@ -64,6 +66,40 @@ namespace ClockworkPDF.Tests {
 			string folder = Rotate(new List<string> { source }, 90, RotateTypes.Even, "[BASENAME]-p[CURRENTPAGE]-");
 
 			Assert.Equal(new[] { "1_a-p2-a.pdf", "2_a-p4-a.pdf" }, TestPdf.Names(folder));
+		}
+
+		[Fact]
+		public void AddPrefixPutsTheTokenIntoAnEmptyPrefixField() {
+			using (FormMain form = new FormMain()) {
+				TextBox prefix = WorkspaceTests.Find<TextBox>(form, "txtRotatePrefix");
+				prefix.Text = "";
+
+				// As the Add Prefix item's click hands it on.
+				typeof(PrefixPopupMenu).GetMethod("insertTextAtCaret", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(prefix.ContextMenu, new object[] { prefix, "[BASENAME]" });
+				Assert.Equal("[BASENAME]", prefix.Text);
+			}
+		}
+
+		[Fact]
+		public void CancelStopsTheRotationBeforeEveryFileAndPageIsWritten() {
+			string source = TestPdf.NewFolder();
+			List<string> files = new List<string> { TestPdf.Create(Path.Combine(source, "a.pdf"), 20), TestPdf.Create(Path.Combine(source, "b.pdf"), 20) };
+
+			Assert.True(TestPdf.Names(Rotate(files, 90, RotateTypes.All, cancel: true)).Length < 20);
+		}
+
+		[Fact]
+		public void AFileThatCantBeSavedShowsTheErrorFromTheWindow() {
+			string source = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "a.pdf"), 2);
+
+			using (FormMain form = new FormMain()) {
+				form.Show();
+				WorkspaceTests.Find<TabControl>(form, "tabMain").SelectedIndex = 2;
+				WorkspaceTests.Call(form, "RotateValidateFile", source);
+				WorkspaceTests.Find<TextBox>(form, "txtRotateFolder").Text = Path.Combine(TestPdf.NewFolder(), "missing");
+
+				Assert.Equal(new[] { "Error" }, WorkspaceTests.Press(form, "cmdRotateRun"));
+			}
 		}
 	}
 }

@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -11,7 +10,7 @@ namespace ClockworkPDF.Tests {
 		/// <summary>
 		/// PdfSplit as cmdSplitRun_Click sets it up after SplitValidateFile.
 		/// </summary>
-		static string Split(string source, string splitType, int startPage = 0, int stepPage = 1, string sizeLimit = "", string prefix = "", PdfVersions version = PdfVersions.VersionSource) {
+		static string Split(string source, string splitType, int startPage = 0, int stepPage = 1, string sizeLimit = "", string prefix = "", PdfVersions version = PdfVersions.VersionSource, bool cancel = false) {
 			string folder = TestPdf.NewFolder();
 			PdfSplit pdfSplit = new PdfSplit();
 			int pageCount = TestPdf.PageNumbers(source).Length;
@@ -29,7 +28,7 @@ namespace ClockworkPDF.Tests {
 			pdfSplit.DocumentMetadata.Title		= "Quarterly";
 			pdfSplit.DocumentMetadata.Author	= "Ann";
 			pdfSplit.OpenPdfDocument();
-			TestPdf.RunToEnd(pdfSplit, pdfSplit.SplitDocument);
+			TestPdf.RunToEnd(pdfSplit, () => { pdfSplit.SplitDocument(); if (cancel) { pdfSplit.CancelAction(); } });
 			return folder;
 		}
 
@@ -72,10 +71,7 @@ namespace ClockworkPDF.Tests {
 				WorkspaceTests.Find<RadioButton>(form, "optSplitNth").Checked = true;
 				WorkspaceTests.Find<TextBox>(form, "txtSplitFolder").Text = folder;
 				WorkspaceTests.Find<TextBox>(form, "txtSplitPrefix").Text = "";
-				Button run = WorkspaceTests.Find<Button>(form, "cmdSplitRun");
-				run.PerformClick();
-				Stopwatch clock = Stopwatch.StartNew();
-				while (!run.Enabled && clock.Elapsed.TotalSeconds < 60) { Application.DoEvents(); }
+				Assert.Empty(WorkspaceTests.Press(form, "cmdSplitRun"));
 			}
 
 			Assert.Equal(Enumerable.Range(1, 7).Select(page => page + "_doc.pdf").OrderBy(name => name), TestPdf.Names(folder));
@@ -111,6 +107,28 @@ namespace ClockworkPDF.Tests {
 			string source = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "doc.pdf"), 2);
 
 			Assert.Equal(new[] { "doc - 1.pdf" }, TestPdf.Names(Split(source, "SIZE", sizeLimit: "1 MB")));
+		}
+
+		[Fact]
+		public void SizeSplitOfAPageOverTheLimitShowsTheErrorFromTheWindow() {
+			string source = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "doc.pdf"), 1, 2048 * 1024);
+
+			using (FormMain form = new FormMain()) {
+				form.Show();
+				WorkspaceTests.Call(form, "SplitValidateFile", source);
+				WorkspaceTests.Find<RadioButton>(form, "optSplitSize").Checked = true;
+				WorkspaceTests.Find<ComboBox>(form, "cmbSplitSize").Text = "500 KB";
+				WorkspaceTests.Find<TextBox>(form, "txtSplitFolder").Text = TestPdf.NewFolder();
+
+				Assert.Equal(new[] { "Error" }, WorkspaceTests.Press(form, "cmdSplitRun"));
+			}
+		}
+
+		[Fact]
+		public void CancelStopsTheSplitBeforeEveryPageIsWritten() {
+			string source = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "doc.pdf"), 30);
+
+			Assert.True(TestPdf.Names(Split(source, "BURST", cancel: true)).Length < 30);
 		}
 
 		[Fact]

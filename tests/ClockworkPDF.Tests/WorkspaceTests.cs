@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -13,6 +15,25 @@ namespace ClockworkPDF.Tests {
 
 		internal static void Call(Form form, string method, string argument) {
 			typeof(FormMain).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { argument });
+		}
+
+		/// <summary>
+		/// Presses a Run button and waits until it is enabled again. Each dialog that opens meanwhile
+		/// is closed, and its caption returned.
+		/// </summary>
+		internal static List<string> Press(Form form, string button) {
+			List<string> dialogs = new List<string>();
+			Button run = Find<Button>(form, button);
+			using (Timer closer = new Timer { Interval = 100 }) {
+				closer.Tick += (sender, e) => {
+					foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToArray()) { dialogs.Add(dialog.Text); dialog.Close(); }
+				};
+				closer.Start();
+				run.PerformClick();
+				Stopwatch clock = Stopwatch.StartNew();
+				while (!run.Enabled && clock.Elapsed.TotalSeconds < 60) { Application.DoEvents(); }
+			}
+			return dialogs;
 		}
 
 		/// <summary>
