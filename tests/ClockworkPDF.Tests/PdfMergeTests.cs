@@ -45,7 +45,7 @@ namespace ClockworkPDF.Tests {
 		}
 
 		[Fact]
-		public void ProtectedRowWithoutItsPasswordShowsTheErrorFromTheWindow() {
+		public void ProtectedRowWithoutItsPasswordShowsTheErrorFromTheWindow() => UiThread.Run(() => {
 			string path = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "locked.pdf"), 2, userPassword: "secret");
 
 			using (FormMain form = new FormMain()) {
@@ -56,7 +56,7 @@ namespace ClockworkPDF.Tests {
 
 				Assert.Equal(new[] { "Error" }, WorkspaceTests.Press(form, "cmdMergeRun"));
 			}
-		}
+		});
 
 		[Theory]
 		[InlineData("", new int[0])]

@@ -69,7 +69,7 @@ namespace ClockworkPDF.Tests {
 		}
 
 		[Fact]
-		public void AddPrefixPutsTheTokenIntoAnEmptyPrefixField() {
+		public void AddPrefixPutsTheTokenIntoAnEmptyPrefixField() => UiThread.Run(() => {
 			using (FormMain form = new FormMain()) {
 				TextBox prefix = WorkspaceTests.Find<TextBox>(form, "txtRotatePrefix");
 				prefix.Text = "";
@@ -78,7 +78,7 @@ namespace ClockworkPDF.Tests {
 				typeof(PrefixPopupMenu).GetMethod("insertTextAtCaret", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(prefix.ContextMenu, new object[] { prefix, "[BASENAME]" });
 				Assert.Equal("[BASENAME]", prefix.Text);
 			}
-		}
+		});
 
 		[Fact]
 		public void CancelStopsTheRotationBeforeEveryFileAndPageIsWritten() {
@@ -89,7 +89,7 @@ namespace ClockworkPDF.Tests {
 		}
 
 		[Fact]
-		public void AFileThatCantBeSavedShowsTheErrorFromTheWindow() {
+		public void AFileThatCantBeSavedShowsTheErrorFromTheWindow() => UiThread.Run(() => {
 			string source = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "a.pdf"), 2);
 
 			using (FormMain form = new FormMain()) {
@@ -100,6 +100,6 @@ namespace ClockworkPDF.Tests {
 
 				Assert.Equal(new[] { "Error" }, WorkspaceTests.Press(form, "cmdRotateRun"));
 			}
-		}
+		});
 	}
 }

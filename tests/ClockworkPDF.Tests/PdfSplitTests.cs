@@ -60,7 +60,7 @@ namespace ClockworkPDF.Tests {
 		}
 
 		[Fact]
-		public void EveryNthPageFromTheWindowWithTheSpinnerAsItOpensWritesEveryPage() {
+		public void EveryNthPageFromTheWindowWithTheSpinnerAsItOpensWritesEveryPage() => UiThread.Run(() => {
 			string source = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "doc.pdf"), 7);
 			string folder = TestPdf.NewFolder();
 
@@ -76,7 +76,7 @@ namespace ClockworkPDF.Tests {
 
 			Assert.Equal(Enumerable.Range(1, 7).Select(page => page + "_doc.pdf").OrderBy(name => name), TestPdf.Names(folder));
 			Assert.Equal(new[] { 7 }, TestPdf.PageNumbers(Path.Combine(folder, "7_doc.pdf")));
-		}
+		});
 
 		[Fact]
 		public void SplitAfterThirdPageWritesPagesFourToSeven() {
@@ -110,7 +110,7 @@ namespace ClockworkPDF.Tests {
 		}
 
 		[Fact]
-		public void SizeSplitOfAPageOverTheLimitShowsTheErrorFromTheWindow() {
+		public void SizeSplitOfAPageOverTheLimitShowsTheErrorFromTheWindow() => UiThread.Run(() => {
 			string source = TestPdf.Create(Path.Combine(TestPdf.NewFolder(), "doc.pdf"), 1, 2048 * 1024);
 
 			using (FormMain form = new FormMain()) {
@@ -122,7 +122,7 @@ namespace ClockworkPDF.Tests {
 
 				Assert.Equal(new[] { "Error" }, WorkspaceTests.Press(form, "cmdSplitRun"));
 			}
-		}
+		});
 
 		[Fact]
 		public void CancelStopsTheSplitBeforeEveryPageIsWritten() {

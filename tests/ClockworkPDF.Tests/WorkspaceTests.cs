@@ -57,7 +57,7 @@ namespace ClockworkPDF.Tests {
 		}
 
 		[Fact]
-		public void SavedWorkspaceLoadsBackEveryField() {
+		public void SavedWorkspaceLoadsBackEveryField() => UiThread.Run(() => {
 			string folder = TestPdf.NewFolder();
 			string a = TestPdf.Create(Path.Combine(folder, "a.pdf"), 5), b = TestPdf.Create(Path.Combine(folder, "b.pdf"), 3);
 			string workspace = Path.Combine(folder, "workspace.xml");
@@ -95,7 +95,7 @@ namespace ClockworkPDF.Tests {
 				form.LoadWorkspace(workspace);
 				Assert.Equal(saved, Fields(form));
 			}
-		}
+		});
 
 		[Fact]
 		public void NumberedChildrenReadBackInOrderAndMissingEntriesReadEmpty() {
