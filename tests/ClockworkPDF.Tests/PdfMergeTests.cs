@@ -50,7 +50,6 @@ namespace ClockworkPDF.Tests {
 
 			using (FormMain form = new FormMain()) {
 				form.Show();
-				WorkspaceTests.Find<TabControl>(form, "tabMain").SelectedIndex = 1;
 				WorkspaceTests.Call(form, "MergeValidateFile", path);
 				WorkspaceTests.Find<TextBox>(form, "txtMergeOutput").Text = Path.Combine(TestPdf.NewFolder(), "joined.pdf");
 

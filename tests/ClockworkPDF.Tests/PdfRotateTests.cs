@@ -94,7 +94,6 @@ namespace ClockworkPDF.Tests {
 
 			using (FormMain form = new FormMain()) {
 				form.Show();
-				WorkspaceTests.Find<TabControl>(form, "tabMain").SelectedIndex = 2;
 				WorkspaceTests.Call(form, "RotateValidateFile", source);
 				WorkspaceTests.Find<TextBox>(form, "txtRotateFolder").Text = Path.Combine(TestPdf.NewFolder(), "missing");
 

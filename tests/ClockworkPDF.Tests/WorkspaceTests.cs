@@ -18,12 +18,16 @@ namespace ClockworkPDF.Tests {
 		}
 
 		/// <summary>
-		/// Presses a Run button and waits until it is enabled again. Each dialog that opens meanwhile
-		/// is closed, and its caption returned.
+		/// Opens the tab that holds a Run button, as a hidden button takes no click, presses it and
+		/// waits until it is enabled again. Each dialog that opens meanwhile is closed, and its caption
+		/// returned.
 		/// </summary>
 		internal static List<string> Press(Form form, string button) {
 			List<string> dialogs = new List<string>();
 			Button run = Find<Button>(form, button);
+			Control page = run.Parent;
+			while (!(page is TabPage)) { page = page.Parent; }
+			((TabControl)page.Parent).SelectedTab = (TabPage)page;
 			using (Timer closer = new Timer { Interval = 100 }) {
 				closer.Tick += (sender, e) => {
 					foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToArray()) { dialogs.Add(dialog.Text); dialog.Close(); }
